@@ -58,9 +58,9 @@ namespace LightSwitchApplication.Implementation
         protected override Microsoft.LightSwitch.IDataService CreateDataService(global::System.Type dataServiceType)
         {
             // Unknown service types go to the base factory.
-            if (dataServiceType == typeof(global::LightSwitchApplication.DropdownlistDataService))
+            if (dataServiceType == typeof(global::LightSwitchApplication.DropdownlistData))
             {
-                return new global::LightSwitchApplication.DropdownlistDataService();
+                return new global::LightSwitchApplication.DropdownlistData();
             }
             return base.CreateDataService(dataServiceType);
         }
@@ -68,7 +68,7 @@ namespace LightSwitchApplication.Implementation
         {
             // The service passed in is this implementation's own data service, so the cast holds
             // whenever this branch is taken.
-            if (typeof(TDataService) == typeof(global::LightSwitchApplication.DropdownlistDataService))
+            if (typeof(TDataService) == typeof(global::LightSwitchApplication.DropdownlistData))
             {
                 return new global::LightSwitchApplication.Implementation.DropdownlistDataServiceImplementation((Microsoft.LightSwitch.IDataService)dataService);
             }
