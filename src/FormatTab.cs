@@ -185,8 +185,7 @@ namespace LightSwitchApplication
             /// </summary>
             private static bool __FormatTab_AllowSaveWithErrors(global::LightSwitchApplication.FormatTab e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
 
             public DetailsClass()
@@ -301,8 +300,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _FormatCSS_ComputeIsReadOnly(global::LightSwitchApplication.FormatTab e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 /// <summary>
@@ -351,8 +349,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _FormatText_ComputeIsReadOnly(global::LightSwitchApplication.FormatTab e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 /// <summary>
@@ -399,8 +396,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _FormatClass_ComputeIsReadOnly(global::LightSwitchApplication.FormatTab e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 /// <summary>
