@@ -34,10 +34,10 @@ namespace LightSwitchApplication
             // The argument array is positional and must match the query's declared parameter list.
             // Here that list holds FormatText only, so adding a parameter means adding it to this
             // array in the same order.
-            return ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<DropdownlistData, DropdownlistData.DetailsClass, global::LightSwitchApplication.FormatTab>)(this.Details.Methods.FormatTabs_Single.CreateInvocation(new object[]
+            return this.Details.Methods.FormatTabs_Single.CreateInvocation(new object[]
                         {
                             FormatText
-                        }))).Execute();
+                        }).Execute();
         }
 
         /// <summary>
@@ -45,13 +45,10 @@ namespace LightSwitchApplication
         /// </summary>
         public global::LightSwitchApplication.FormatTab FormatTabs_SingleOrDefault(string FormatText)
         {
-            // The cast to MethodInvocation fixes the result type to FormatTab. If the query's
-            // declared return type changes, this cast fails at run time rather than at compile
-            // time.
-            return ((global::Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<DropdownlistData, DropdownlistData.DetailsClass, global::LightSwitchApplication.FormatTab>)(this.Details.Methods.FormatTabs_SingleOrDefault.CreateInvocation(new object[]
+            return this.Details.Methods.FormatTabs_SingleOrDefault.CreateInvocation(new object[]
                         {
                             FormatText
-                        }))).Execute();
+                        }).Execute();
         }
 
         /// <summary>

@@ -48,12 +48,12 @@ namespace LightSwitchApplication
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::LightSwitchApplication.DataWorkspace DataWorkspace
         {
-            // The result depends on the entity set attached to this entity. The cast chain goes
-            // from entity set details to data service to workspace, and the last cast to
-            // DataWorkspace assumes the workspace is this application's type.
+            // The result depends on the entity set attached to this entity. The chain goes from
+            // entity set details to data service to workspace, and the cast to DataWorkspace
+            // assumes the workspace is this application's type.
             get
             {
-                return (global::LightSwitchApplication.DataWorkspace)(object)((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.FormatTab>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<global::LightSwitchApplication.FormatTab>>)(this.Details.EntitySet)).Details.DataService.Details.DataWorkspace;
+                return (global::LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 
