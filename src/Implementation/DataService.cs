@@ -35,8 +35,8 @@ namespace LightSwitchApplication.Implementation
         {
             // The metadata resources are embedded under this assembly's name, so renaming the
             // assembly changes the resource paths used below.
-            string replacementNamespace = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-            return new global::LightSwitchApplication.Implementation.DropdownlistData(GetEntityConnectionString("DropdownlistData", "res://" + replacementNamespace + "/DropdownlistData.csdl|res://" + replacementNamespace + "/DropdownlistData.ssdl|res://" + replacementNamespace + "/DropdownlistData.msl", "System.Data.SqlClient",true));
+            string assemblyName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
+            return new global::LightSwitchApplication.Implementation.DropdownlistData(GetEntityConnectionString("DropdownlistData", "res://" + assemblyName + "/DropdownlistData.csdl|res://" + assemblyName + "/DropdownlistData.ssdl|res://" + assemblyName + "/DropdownlistData.msl", "System.Data.SqlClient",true));
         }
         protected override Microsoft.LightSwitch.Internal.IEntityImplementation CreateEntityImplementation<T>()
         {
